@@ -1,0 +1,17 @@
+namespace alrevo.gsc
+{
+	/// <summary>
+	/// Implicit values 0 to 7 follow declaration order, so new modes belong at the end only.
+	/// </summary>
+	public enum GSCVertexSnapMode
+	{
+		GSC_VERTEXSNAPMODE_POINTONSURFACE,
+		GSC_VERTEXSNAPMODE_TANGENT,
+		GSC_VERTEXSNAPMODE_PERPENDICULAR,
+		GSC_VERTEXSNAPMODE_EDGEEXTENSION,
+		GSC_VERTEXSNAPMODE_EDGEMIDPOINT,
+		GSC_VERTEXSNAPMODE_CENTER,
+		GSC_VERTEXSNAPMODE_ANYPOSITIONONEDGE,
+		GSC_VERTEXSNAPMODE_VERTEX,
+	}
+}

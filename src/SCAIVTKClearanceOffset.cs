@@ -1,0 +1,16 @@
+using System;
+using SCA;
+
+namespace alrevo.gsc
+{
+	// Interface: SCAIVTKClearanceOffset
+	public interface SCAIVTKClearanceOffset : SCAIVTKHardGeometry
+	{
+		// Operation: GetTessellationBody
+		SCAResult GetTessellationBody(
+			out Int32 tessellationBody);
+
+		// Operation: GetTessellationBodyInterface
+		SCAResult GetTessellationBodyInterface(
+			out SCAIVTKEntity tessellationBody);	}
+}

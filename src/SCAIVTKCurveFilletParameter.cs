@@ -1,0 +1,11 @@
+using SCA;
+
+namespace alrevo.gsc
+{
+	// Interface: SCAIVTKCurveFilletParameter
+	public interface SCAIVTKCurveFilletParameter : SCAIVTKFeatureParameter
+	{
+		// Operation: GetFilletRadius
+		SCAResult GetFilletRadius(
+			out double filletRadius);	}
+}

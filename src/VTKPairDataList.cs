@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using SCA;
+namespace alrevo.gsc
+{
+    /// <summary>
+    /// List of VTKPairData whose ToString joins each element's text inside brackets.
+    /// </summary>
+    public class VTKPairDataList : List <VTKPairData> {
+        public VTKPairDataList() {
+        }
+        public VTKPairDataList(int initialCapacity)
+            : base(initialCapacity) {
+        }
+        /// <summary>
+        /// Each element is followed by one space, so the last is too; an empty list gives "[]".
+        /// </summary>
+        override public string ToString() {
+            string str = "[";
+            foreach ( VTKPairData info in this ) {
+                str += info.ToString();
+                str += " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+}

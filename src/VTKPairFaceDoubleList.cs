@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using SCA;
+namespace alrevo.gsc
+{
+    /// <summary>
+    /// List of PairVTKFaceDouble whose ToString joins each element's text inside brackets.
+    /// </summary>
+    public class VTKPairFaceDoubleList : List <PairVTKFaceDouble> {
+        public VTKPairFaceDoubleList() {
+        }
+        public VTKPairFaceDoubleList(int initialCapacity)
+            : base(initialCapacity) {
+        }
+        /// <summary>
+        /// Each element is followed by one space, so the last is too; an empty list gives "[]".
+        /// </summary>
+        override public string ToString() {
+            string str = "[";
+            foreach ( PairVTKFaceDouble info in this ) {
+                str += info;
+                str += " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+}
