@@ -269,8 +269,8 @@ namespace alrevo.gsc
 		SCA.SCAResult GetParasolidIndexOfVTKEntity(int vtkID, out GSCLongList pkIndices);
 		SCA.SCAResult GetOrientFlagOfEdgeChain(GSCLongList edgeList, out GSCLongList orderEdgeList, out GSCLongList orientFlags);
 		SCA.SCAResult FindEdgeGroupForSpan(GSCLongList edgeList, GSCLongList refFaces, out GSCLongListList edgeGroups, out GSCEntityPairs edgeFaceMap);
-		SCA.SCAResult GSCGetBeamShapeMatrix(GSCLongList edgeChain, GSCPointListArray nodalCoordinatesOnEdge, out GSCMatrixListArray matricesList, out SCAReal64ListList parameters);
-		SCA.SCAResult GSCGetBeamShapeMatrixWithAlignFaces(GSCLongList edgeChain, GSCPointListArray nodalCoordinatesOnEdge, GSCLongList plateFaces, bool bPositive, GSCBeamShapeAlignType alignType, out GSCMatrixListArray matricesList, out SCAReal64ListList parameters);
+		SCA.SCAResult GSCGetBeamShapeMatrix(GSCLongList edgeChain, GSCPointListArray nodalCoordinatesOnEdge, out GSCMatrixListArray matricesList, out SCA.SCAReal64ListList parameters);
+		SCA.SCAResult GSCGetBeamShapeMatrixWithAlignFaces(GSCLongList edgeChain, GSCPointListArray nodalCoordinatesOnEdge, GSCLongList plateFaces, bool bPositive, GSCBeamShapeAlignType alignType, out GSCMatrixListArray matricesList, out SCA.SCAReal64ListList parameters);
 		SCA.SCAResult GSCGetSamplePointListOnEdgeList(GSCLongList edgeIDs, int minimalCount, out GSCPointListArray samplePointList);
 		SCA.SCAResult IsVirtualEntitysNativeID(int vtkID, out bool isVirtualNativeID);
 		SCA.SCAResult CheckUpdateForOldFreeSpan(int edge, out bool needUpdate, out GSCMatrix matrixAtEnd);
@@ -279,7 +279,7 @@ namespace alrevo.gsc
 		SCA.SCAResult GSCGetSharpEdgesForCreatingNurbs(GSCIFacetMeshTopology inputFacetTopology, double angle, out SCA.SCALongSequence sharpEdges);
 		SCA.SCAResult GSCFindImpactedFeatureHoleForGivingHole(int changedfeatureIndex, MeshFeatures featureList, SCA.SCAReal64Sequence widthList, double meshSize, int impactedLevel, out GSCLongList impactedFeatureHoleIndexList);
 		SCA.SCAResult GetEntityOrientation(int entity, GSCPointStruct location, GSCLocationType locationType, int optionalEdge, int optionalFace, out GSCVectorStructList orientation);
-		SCA.SCAResult GSCGet3DXMLFilesInformation(SCAUStringList us3dxmlFileNames, out GSC3DXMLFileInfoList infoList);
+		SCA.SCAResult GSCGet3DXMLFilesInformation(SCA.SCAUStringList us3dxmlFileNames, out GSC3DXMLFileInfoList infoList);
 		SCA.SCAResult GSCGetConfigurationValueForTest(string configurationName, out GSCConfigurationValue configurationValue);
 		/// <summary>
 		/// This writes configuration that the getter above reads, so a value set here persists for

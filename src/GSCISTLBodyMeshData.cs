@@ -13,6 +13,6 @@ namespace alrevo.gsc
 		/// The mesh list is paired by index with bodyNames.
 		/// </summary>
 		public alrevo.dgk.SurfaceMeshDataList bodyMeshDatas;
-		public SCAUStringList bodyNames;
+		public SCA.SCAUStringList bodyNames;
 	};
 };

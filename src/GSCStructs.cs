@@ -186,7 +186,7 @@ namespace alrevo.gsc
 	{
 		public VTKFeatureSubtype featType;
 		public System.Collections.Generic.List<int> featureEntities;
-		public SCAInt8Sequence featureParam;
+		public SCA.SCAInt8Sequence featureParam;
 	}
 
 	[StructLayout(LayoutKind.Sequential, CharSet=CharSet.Ansi)]

@@ -245,7 +245,7 @@ namespace alrevo.gsc {
 		public  int identifier;
 		public  int type;
 		/// <summary>
-		/// Layout depends on GSCLongList in alrevo.scasystemtypes; changing that type
+		/// Layout depends on GSCLongList in alrevo.gsc; changing that type
 		/// changes the size and offsets of every field after this one.
 		/// </summary>
 		public  GSCLongList serialID;

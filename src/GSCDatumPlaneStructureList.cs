@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using SCA;
+
+namespace alrevo.gsc
+{
+    /// <summary>
+    /// List of GSCDatumPlaneStructure whose ToString joins each element's text inside brackets.
+    /// </summary>
+    public class GSCDatumPlaneStructureList : List <GSCDatumPlaneStructure> {
+        public GSCDatumPlaneStructureList() {
+        }
+        public GSCDatumPlaneStructureList(int initialCapacity)
+            : base(initialCapacity) {
+        }
+        /// <summary>
+        /// Each element is followed by one space, so the last is too; an empty list gives "[]".
+        /// </summary>
+        override public string ToString() {
+            string str = "[";
+            foreach ( GSCDatumPlaneStructure info in this ) {
+                str += info;
+                str += " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using SCA;
+
+namespace alrevo.gsc
+{
+    /// <summary>
+    /// List of GSCFacetPointStruct whose ToString joins each element's text inside brackets.
+    /// </summary>
+    public class GSCFacetPointStructList : List <GSCFacetPointStruct> {
+        public GSCFacetPointStructList() {
+        }
+        public GSCFacetPointStructList(int initialCapacity)
+            : base(initialCapacity) {
+        }
+        /// <summary>
+        /// Each element is followed by one space, so the last is too; an empty list gives "[]".
+        /// </summary>
+        override public string ToString() {
+            string str = "[";
+            foreach ( GSCFacetPointStruct info in this ) {
+                str += info;
+                str += " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+}

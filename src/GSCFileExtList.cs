@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using SCA;
+
+namespace alrevo.gsc
+{
+    /// <summary>
+    /// List of strings whose ToString lists each value followed by a space, inside brackets.
+    /// </summary>
+    public class GSCFileExtList : List <string> {
+        public GSCFileExtList() {
+        }
+        public GSCFileExtList(int initialCapacity)
+            : base(initialCapacity) {
+        }
+        /// <summary>
+        /// Each value is followed by one space, so the last is too; an empty list gives "[]".
+        /// </summary>
+        override public string ToString() {
+            string str = "[";
+            foreach ( string info in this ) {
+                str += info;
+                str += " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+}

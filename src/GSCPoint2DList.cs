@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using SCA;
+
+namespace alrevo.gsc
+{
+    /// <summary>
+    /// List of GSCPoint2DStruct whose ToString joins each element's text inside brackets.
+    /// </summary>
+    public class GSCPoint2DList : List <GSCPoint2DStruct> {
+        public GSCPoint2DList() {
+        }
+        public GSCPoint2DList(int initialCapacity)
+            : base(initialCapacity) {
+        }
+        /// <summary>
+        /// Each element is followed by one space, so the last is too; an empty list gives "[]".
+        /// </summary>
+        override public string ToString() {
+            string str = "[";
+            foreach ( GSCPoint2DStruct info in this ) {
+                str += info;
+                str += " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using SCA;
+
+namespace alrevo.gsc
+{
+	/// <summary>
+	/// Base interface for 3D geometry: curves, points and surfaces.
+	/// </summary>
+	public interface SCAIGeometry : SCAIService
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using SCA;
+
+namespace alrevo.gsc
+{
+	/// <summary>
+	/// B-spline surface.
+	/// </summary>
+	public interface SCAIVTKBSurface : SCAIVTKSurface
+	{
+	}
+}

@@ -1,0 +1,37 @@
+using System.Runtime.InteropServices;
+using alrevo.gsc;
+using Xunit;
+
+namespace alrevo.gsc.Tests
+{
+    public class ApiTests
+    {
+        [Fact]
+        public void UnitSymbolListPrintsEachSymbolFollowedByASpaceInsideBrackets()
+        {
+            Assert.Equal("[mm s ]", new UnitSymbolList { "mm", "s" }.ToString());
+            Assert.Equal("[]", new UnitSymbolList().ToString());
+        }
+
+        [Fact]
+        public void RecordsMarshalToTheNativeLayoutTheirCommentsFix()
+        {
+            Assert.Equal(24, Marshal.SizeOf<VTKPairData>());
+            Assert.Equal(8, (int)Marshal.OffsetOf<VTKPairData>(nameof(VTKPairData.distance)));
+            Assert.Equal(16, (int)Marshal.OffsetOf<VTKPairData>(nameof(VTKPairData.Sheet)));
+
+            Assert.Equal(8, (int)Marshal.OffsetOf<VTKRemoveVertexOption>(nameof(VTKRemoveVertexOption.vertexAngle)));
+
+            Assert.Equal(Marshal.SizeOf<ST_GSCProgressEvent>(), Marshal.SizeOf<SharedMemory>());
+            Assert.Equal(Marshal.OffsetOf<ST_GSCProgressEvent>(nameof(ST_GSCProgressEvent.ProgressValue)),
+                         Marshal.OffsetOf<SharedMemory>(nameof(SharedMemory.loadPercent)));
+            Assert.Equal(Marshal.OffsetOf<ST_GSCProgressEvent>(nameof(ST_GSCProgressEvent.ProgressStatus)),
+                         Marshal.OffsetOf<SharedMemory>(nameof(SharedMemory.progressStatus)));
+
+            Assert.Equal(0, (int)VTKEntityType.VTK_ENTITYTYPE_UNKNOWN);
+            Assert.Equal(0, (int)VTKLoopType.VTK_LOOPTYPE_VERTEX);
+            Assert.Equal(0, (int)GSCIFaultStatus.GSC_FaultStatus_uncheck);
+            Assert.Equal(43, (int)VTKEntityType.GSC_ENTITYTYPE_DATUMPOINTTYPE);
+        }
+    }
+}
