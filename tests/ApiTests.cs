@@ -7,10 +7,13 @@ namespace alrevo.gsc.Tests
     public class ApiTests
     {
         [Fact]
-        public void UnitSymbolListPrintsEachSymbolFollowedByASpaceInsideBrackets()
+        public void ListsPrintEachElementFollowedByASpaceInsideBrackets()
         {
             Assert.Equal("[mm s ]", new UnitSymbolList { "mm", "s" }.ToString());
             Assert.Equal("[]", new UnitSymbolList().ToString());
+
+            var faceToPreview = new GSCTopolTessMap { new GSCTopolTessPair { topolID = 7, tessIDs = new GSCLongList { 1, 2 } } };
+            Assert.Equal("[alrevo.gsc.GSCTopolTessPair ]", faceToPreview.ToString());
         }
 
         [Fact]
